@@ -1,0 +1,226 @@
+using System;
+using System.IO.Ports;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Drawing.Printing;
+
+namespace Debi_Monitoring {
+	public partial class Form1 : Form {
+
+		private void Button16_Click(System.Object sender, System.EventArgs e) {
+			if (!Information.IsNumeric(TextBox61.Text) | !Information.IsNumeric(TextBox62.Text) | !Information.IsNumeric(TextBox63.Text) | !Information.IsNumeric(TextBox64.Text) | !Information.IsNumeric(TextBox65.Text) | !Information.IsNumeric(TextBox66.Text) | !Information.IsNumeric(TextBox67.Text) | !Information.IsNumeric(TextBox68.Text) | !Information.IsNumeric(TextBox69.Text) | !Information.IsNumeric(TextBox70.Text) | !Information.IsNumeric(TextBox71.Text) | !Information.IsNumeric(TextBox72.Text)) {
+				Interaction.MsgBox("Hatalı değer tespit edildi.", 0, null);
+			} else {
+				string PATH = "ayar.flt";
+				FileSystem.FileOpen(1, PATH, OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
+				object TextFromTextboxes = TextBox61.Text + ";" + TextBox62.Text + ";" + TextBox63.Text + ";" + TextBox64.Text 
+					+ ";" + TextBox65.Text + ";" + TextBox66.Text + ";" + TextBox67.Text + ";" + TextBox68.Text + ";" + TextBox69.Text 
+					+ ";" + TextBox70.Text + ";" + TextBox71.Text + ";" + TextBox72.Text + ";";
+				FileSystem.PrintLine(1, TextFromTextboxes);
+				FileSystem.FileClose(1);
+
+				GroupBox14.Visible = false;
+				ToggleSwitch1.Visible = true;
+			}
+		}
+
+		private void Form1_Load(System.Object sender, System.EventArgs e) {
+			Led1.Visible = false;
+			GroupBox14.Visible = false;
+			ayar_kayıt_getir();
+			combo_doldur();
+			sıfır_kayıt_getir();
+		}
+
+		private void Button15_Click(System.Object sender, System.EventArgs e) {
+			string PATH = "value.flt";
+			string datim = Convert.ToString(System.DateTime.Now.Day) + "/" + Convert.ToString(DateAndTime.Month(System.DateTime.Today)) + "/" + Convert.ToString(DateAndTime.Year(System.DateTime.Today)) + "-" + Convert.ToString(System.DateTime.Now.Hour) + ":" + Convert.ToString(System.DateTime.Now.Minute) + ":" + Convert.ToString(System.DateTime.Now.Second);
+			FileSystem.FileOpen(1, PATH, OpenMode.Append, OpenAccess.Default, OpenShare.Default, -1);
+			object TextFromTextboxes = datim + ";" + TextBox2.Text + ";" + TextBox4.Text + ";" + TextBox6.Text + ";" + TextBox8.Text + ";" + TextBox10.Text + ";" + TextBox12.Text + ";" + TextBox14.Text + ";" + TextBox16.Text + ";" + TextBox18.Text + ";" + TextBox20.Text + ";" + TextBox22.Text + ";" + TextBox24.Text + ";" + TextBox26.Text + ";" + TextBox28.Text + ";" + TextBox30.Text + ";" + TextBox32.Text + ";" + TextBox34.Text + ";" + TextBox36.Text + ";" + TextBox38.Text + ";" + TextBox40.Text + ";" + TextBox42.Text + ";" + TextBox44.Text + ";" + TextBox46.Text + ";" + TextBox48.Text + ";";
+
+			FileSystem.PrintLine(1, TextFromTextboxes);
+			FileSystem.FileClose(1);
+			ComboBox1.Items.Clear();
+			combo_doldur();
+		}
+
+		private void Button13_Click(System.Object sender, System.EventArgs e) {
+			if (ToggleSwitch1.OutputValue) {
+				Interaction.MsgBox("Haberleşme'yi kapatınız.", 0, null);
+			} else {
+				ToggleSwitch1.Visible = false;
+				GroupBox14.Visible = true;
+			}
+		}
+
+		private void ComboBox1_SelectedIndexChanged(System.Object sender, System.EventArgs e) {
+			if (ToggleSwitch1.OutputValue) {
+				Interaction.MsgBox("Haberleşme'yi kapatınız.", 0, null);
+			} else {
+				value_kayıt_getir();
+			}
+		}
+
+		private void Button17_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_1 = Conversions.ToLong(TextBox2.Text);
+				sıfır_kanal_2 = Conversions.ToLong(TextBox6.Text);
+				sıfır_kanal_3 = Conversions.ToLong(TextBox10.Text);
+				sıfır_kanal_4 = Conversions.ToLong(TextBox14.Text);
+				sıfır_kanal_5 = Conversions.ToLong(TextBox18.Text);
+				sıfır_kanal_6 = Conversions.ToLong(TextBox22.Text);
+				sıfır_kanal_7 = Conversions.ToLong(TextBox26.Text);
+				sıfır_kanal_8 = Conversions.ToLong(TextBox30.Text);
+				sıfır_kanal_9 = Conversions.ToLong(TextBox34.Text);
+				sıfır_kanal_10 = Conversions.ToLong(TextBox38.Text);
+				sıfır_kanal_11 = Conversions.ToLong(TextBox42.Text);
+				sıfır_kanal_12 = Conversions.ToLong(TextBox46.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void sıfır_kaydet() {
+			string PATH = "sıfır.flt";
+			FileSystem.FileOpen(1, PATH, OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
+			object TextFromTextboxes = Convert.ToString(sıfır_kanal_1) + ";" + Convert.ToString(sıfır_kanal_2) + ";" + Convert.ToString(sıfır_kanal_3) + ";" + Convert.ToString(sıfır_kanal_4) + ";" + Convert.ToString(sıfır_kanal_5) + ";" + Convert.ToString(sıfır_kanal_6) + ";" + Convert.ToString(sıfır_kanal_7) + ";" + Convert.ToString(sıfır_kanal_8) + ";" + Convert.ToString(sıfır_kanal_9) + ";" + Convert.ToString(sıfır_kanal_10) + ";" + Convert.ToString(sıfır_kanal_11) + ";" + Convert.ToString(sıfır_kanal_12) + ";";
+			FileSystem.PrintLine(1, TextFromTextboxes);
+			FileSystem.FileClose(1);
+			sıfır_kayıt_getir();
+		}
+
+		private void Button1_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_1 = Conversions.ToLong(TextBox2.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button2_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_2 = Conversions.ToLong(TextBox6.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button3_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+
+				sıfır_kanal_3 = Conversions.ToLong(TextBox10.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button4_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_4 = Conversions.ToLong(TextBox14.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button5_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_5 = Conversions.ToLong(TextBox18.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button6_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_6 = Conversions.ToLong(TextBox22.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button7_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_7 = Conversions.ToLong(TextBox26.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button8_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_8 = Conversions.ToLong(TextBox30.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button9_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_9 = Conversions.ToLong(TextBox34.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button10_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_10 = Conversions.ToLong(TextBox38.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button11_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_11 = Conversions.ToLong(TextBox42.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void Button12_Click(System.Object sender, System.EventArgs e) {
+			if (haberleşme_var == false) {
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+			} else {
+				sıfır_kanal_12 = Conversions.ToLong(TextBox46.Text);
+				sıfır_kaydet();
+			}
+		}
+
+		private void printtext(System.Object sender, PrintPageEventArgs ev) {
+			string datim =  Convert.ToString(System.DateTime.Now.Day) + "/" + Convert.ToString(DateAndTime.Month(System.DateTime.Today)) + "/" + Convert.ToString(DateAndTime.Year(System.DateTime.Today)) + "-" + Convert.ToString(System.DateTime.Now.Hour) + ":" + Convert.ToString(System.DateTime.Now.Minute) + ":" + Convert.ToString(System.DateTime.Now.Second);
+			if (ComboBox1.Text == "Kayıt Seçiniz") {
+				ev.Graphics.DrawString("  KAYIT TARİH/SAAT: " + datim + "                                   PRİNT TARİH/SAAT: " + datim, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 30);
+			} else {
+				ev.Graphics.DrawString("  KAYIT TARİH/SAAT: " + ComboBox1.Text + "                                   PRİNT TARİH/SAAT: " + datim, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 30);
+			}
+			ev.Graphics.DrawString("1.KANAL     TOPLAM: " + TextBox2.Text + "       ARA TOPLAM: " + TextBox4.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 75);
+			ev.Graphics.DrawString("2.KANAL     TOPLAM: " + TextBox6.Text + "       ARA TOPLAM: " + TextBox8.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 95);
+			ev.Graphics.DrawString("3.KANAL     TOPLAM: " + TextBox10.Text + "       ARA TOPLAM: " + TextBox12.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 115);
+			ev.Graphics.DrawString("4.KANAL     TOPLAM: " + TextBox14.Text + "       ARA TOPLAM: " + TextBox16.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 135);
+			ev.Graphics.DrawString("5.KANAL     TOPLAM: " + TextBox18.Text + "       ARA TOPLAM: " + TextBox20.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 155);
+			ev.Graphics.DrawString("6.KANAL     TOPLAM: " + TextBox22.Text + "       ARA TOPLAM: " + TextBox24.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 175);
+			ev.Graphics.DrawString("7.KANAL     TOPLAM: " + TextBox26.Text + "       ARA TOPLAM: " + TextBox28.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 195);
+			ev.Graphics.DrawString("8.KANAL     TOPLAM: " + TextBox30.Text + "       ARA TOPLAM: " + TextBox32.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 215);
+			ev.Graphics.DrawString("9.KANAL     TOPLAM: " + TextBox34.Text + "       ARA TOPLAM: " + TextBox36.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 235);
+			ev.Graphics.DrawString("10.KANAL    TOPLAM: " + TextBox38.Text + "       ARA TOPLAM: " + TextBox40.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 255);
+			ev.Graphics.DrawString("11.KANAL    TOPLAM: " + TextBox42.Text + "       ARA TOPLAM: " + TextBox44.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 275);
+			ev.Graphics.DrawString("12.KANAL    TOPLAM: " + TextBox46.Text + "       ARA TOPLAM: " + TextBox48.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 295);
+			ev.HasMorePages = false;
+		}
+	}
+}

@@ -1,0 +1,103 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+using TalroRix;
+
+namespace TalroRix.Programming 
+{
+	//
+	// DAQ Control :Wait
+	//
+	[System.ComponentModel.LicenseProvider(typeof(TalroRix.TalroRixLicenseProvider))]
+	[System.Drawing.ToolboxBitmap(typeof(Wait))]
+	public class Wait : Component
+	{
+#region DLL import
+		[DllImport("kernel32.dll", EntryPoint="GetTickCount")]public static extern uint GetTickCount();
+#endregion
+
+		private EventHandler m_waitEvent = null;
+
+		private bool m_bBusy;
+		private long m_lInterval;
+		private bool m_bShouldYield;
+		
+		public Wait()
+		{
+			CheckLicense();
+			//Name of help file (.htm or .html)
+			m_strHelpUrl = "Controls\\Programming\\Wait_control.htm";
+			AddPin("Busy", PinType.Output, 1);
+			m_lInterval = 1000;
+			m_bShouldYield = true;
+		}
+
+		[BrowsableAttribute(false)]
+		public bool Busy
+		{
+			get {
+				return m_bBusy;
+			}
+		}
+
+		[DescriptionAttribute("Interval in milliseconds to wait")]
+		public long Interval
+		{
+			get {
+				return m_lInterval;
+			}
+			set {
+				m_lInterval = value;
+			}
+		}
+		public bool ShouldYield
+		{
+			get {
+				return m_bShouldYield;
+			}
+			set {
+				m_bShouldYield = value;
+			}
+		}
+#region DAQ Engine Related
+		protected override void GenerateDataEvents()
+		{
+			m_bBusy = true;
+			// The end time is taken as a long so the sum cannot wrap. GetTickCount itself is a
+			// uint that rolls over after about 49.7 days.
+			long lEndTicks = GetTickCount() + m_lInterval;
+			RaiseEvent(m_waitEvent, 1);
+			// The loop raises DataReady repeatedly until the interval passes, the block is
+			// cancelled or the diagram terminates. Busy stays true for that whole time.
+			while (!CancelBlock && lEndTicks > GetTickCount())
+			{
+						
+				RaiseEvent(m_waitEvent, 1);
+					  
+				// Do we need to yield this
+				if( m_bShouldYield )
+					YieldBlock();
+				if( Diagram.ShouldTerminate() )
+					CancelBlock = true;
+			}
+			m_bBusy = false;
+		}
+		#endregion
+		
+		public event EventHandler DataReady
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add
+			{
+				m_waitEvent = (EventHandler) System.Delegate.Combine(m_waitEvent, value);
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove
+			{
+				m_waitEvent = (EventHandler) System.Delegate.Remove(m_waitEvent, value);
+			}
+		}
+	}
+}
