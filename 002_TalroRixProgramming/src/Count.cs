@@ -50,6 +50,27 @@ namespace TalroRix.Programming
 
 		#endregion
 
+		#region Constructor
+
+		public Count()
+		{
+			this.CheckLicense();
+			m_strHelpUrl = "Controls\\Programming\\Count_control.htm";
+
+			this.AddPin("Reset", PinType.Boolean, PinGroup.None);
+			this.AddPin("Value", PinType.Int64, 1);
+
+			this.label1 = new System.Windows.Forms.Label();
+			this.Controls.Add(this.label1);
+			// Blank placeholder for the button image shown in NoUI mode.
+			m_ButtonImage = new Bitmap(16, 16);
+			m_lStep = 1;
+			// The first run loads InitialValue.
+			firstTrigger = true;
+			this.DisplayFormat = DisplayFormat.Label;
+		}
+		#endregion
+
 		#region Methods
 
 		[Description("Display Option for Run mode - Label or NoUI")]

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using ITalroRix;
 using TalroRix;
 
 namespace TalroRix.Programming

@@ -1,0 +1,21 @@
+# make test: builds everything and runs every test; make example: the library's example;
+# make run: starts Debi Monitoring with the flow module stand-in on COM1.
+NUGET_PACKAGES ?= $(HOME)/.nuget/packages
+XUNIT = $(NUGET_PACKAGES)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+# Without a display the programs run under Xvfb.
+GUI = $(if $(DISPLAY),,xvfb-run -a)
+
+.PHONY: build test example
+
+build:
+	dotnet build -nologo -v q tests/Tests.csproj
+	dotnet build -nologo -v q 002_TalroRixProgramming/example/Example.csproj
+
+test: build
+	$(GUI) mono $(XUNIT) tests/bin/Debug/net48/Tests.dll | tee tests/bin/result.txt
+	@sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' tests/bin/result.txt \
+	  | awk '{ t = $$1; f = $$2 + $$3; s = $$4 } END { if (t == "") { print "0 passed, 1 failed"; exit 1 } \
+	    print t - f - s " passed, " f " failed" (s ? ", " s " skipped" : ""); exit (f > 0) }'
+
+example: build
+	$(GUI) mono 002_TalroRixProgramming/example/bin/Debug/net48/Example.exe
