@@ -50,22 +50,47 @@ namespace Tests
 	public static class Dialogs
 	{
 		/// <summary>Calls answer on the first shown form of type T (a modal dialog opened after this
-		/// call on this thread); the answer closes it.</summary>
+		/// call on this thread); the answer closes it. A failed answer cancels the dialog and is
+		/// thrown again on Dispose.</summary>
 		public static IDisposable Answer<T>(Action<T> answer) where T : Form
 		{
-			var timer = new System.Windows.Forms.Timer { Interval = 50 };
-			timer.Tick += (s, e) =>
+			return new Answerer<T>(answer);
+		}
+
+		private class Answerer<T> : IDisposable where T : Form
+		{
+			private readonly System.Windows.Forms.Timer m_timer = new System.Windows.Forms.Timer { Interval = 50 };
+			private Exception m_failure;
+
+			public Answerer(Action<T> answer)
 			{
-				foreach (Form form in Application.OpenForms)
-					if (form is T dialog && dialog.Visible)
-					{
-						timer.Stop();
-						answer(dialog);
-						return;
-					}
-			};
-			timer.Start();
-			return timer;
+				m_timer.Tick += (s, e) =>
+				{
+					foreach (Form form in Application.OpenForms)
+						if (form is T dialog && dialog.Visible)
+						{
+							m_timer.Stop();
+							try
+							{
+								answer(dialog);
+							}
+							catch (Exception failure)
+							{
+								m_failure = failure;
+								dialog.DialogResult = DialogResult.Cancel;
+							}
+							return;
+						}
+				};
+				m_timer.Start();
+			}
+
+			public void Dispose()
+			{
+				m_timer.Dispose();
+				if (m_failure != null)
+					throw m_failure;
+			}
 		}
 	}
 
@@ -92,7 +117,7 @@ namespace Tests
 		[Fact]
 		public void StopEndsARunningDoLoop()
 		{
-			foreach (long yieldInterval in new long[] { 1 })
+			foreach (long yieldInterval in new long[] { 1, 0 })
 			{
 				var loop = new TestDoLoop { YieldInterval = yieldInterval };
 				var stop = new TestStop();
@@ -124,6 +149,21 @@ namespace Tests
 			Diagram.Initialize(form);
 			yield.ControlIn = true;
 			Assert.True(ranBeforeControlOut);
+		}
+
+		[Fact]
+		public void UserPassesAValueSetByUserCodeOnce()
+		{
+			var user = new TestUser();
+			var passed = new List<object>();
+			user.DataReady += (s, e) => passed.Add(user.Value);
+			Diagram.Initialize(new DiagramForm { A = user });
+			user.Value = 42;
+			user.ControlIn = true;
+			user.ControlIn = true;
+			user.Value = 7;
+			user.ControlIn = true;
+			Assert.Equal(new object[] { 42, 7 }, passed);
 		}
 
 		[Fact]

@@ -67,8 +67,6 @@ namespace TalroRix.Programming
 			{
 				RaiseEvent(DataReady, 1);
 
-				// The termination check sits inside this test, so with YieldInterval 0 a stop
-				// request from ShouldTerminate is never seen and the loop ends only through Break.
 				if(m_lYieldInterval != 0)
 				{
 					if(--m_lYieldCount <= 0)
@@ -76,13 +74,13 @@ namespace TalroRix.Programming
 						m_lYieldCount = m_lYieldInterval;
 						YieldBlock();
 					}
+				}
 
-					// Check for possibility of halting via the API while this 
-					// loop is active.
-					if(Diagram.ShouldTerminate ())
-					{
-						CancelBlock = true;
-					}
+				// Check for possibility of halting via the API while this 
+				// loop is active, on every pass.
+				if(Diagram.ShouldTerminate ())
+				{
+					CancelBlock = true;
 				}
 				m_lLoopIndex=m_lLoopIndex+1;
 			}//while

@@ -14,6 +14,7 @@ namespace TalroRix.Programming
 		public override bool EditComponent(ITypeDescriptorContext context,
 			Object comp)
 		{
+			bool changed = false;
 			try
 			{
 					
@@ -60,6 +61,7 @@ namespace TalroRix.Programming
 				dlgProperty.ShowDialog();
 				if (dlgProperty.DialogResult == DialogResult.OK)
 				{
+					changed = true;
 					// Frequency is assigned after Interval, so the interval derived from the
 					// dialog frequency wins. That frequency is rounded to whole milliseconds.
 					TimerComp.Interval = dlgProperty.IntervalVal;
@@ -74,8 +76,8 @@ namespace TalroRix.Programming
 				MessageBox.Show(ex.Message);
 			}
 
-			// Returns true even when the dialog was cancelled or failed.
-			return true;
+			// The Timer was changed only when the dialog was closed with OK.
+			return changed;
 		}
 	}
 }

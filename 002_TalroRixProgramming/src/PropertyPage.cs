@@ -426,15 +426,26 @@ namespace TalroRix.Programming
 			this.Close();
 		}
 
+		/// <summary>
+		/// Takes the h/m/s/ms spinners' current values: the Interval and Frequency handlers set
+		/// them while the guard is held.
+		/// </summary>
+		private void ReadSpinners()
+		{
+			m_hoursInt = (int)Hours.Value;
+			m_minutesInt = (int)Minutes.Value;
+			m_secondsInt = (int)Seconds.Value;
+			m_millisecondsInt = (int)Milliseconds.Value;
+		}
+
 		private void Hours_ValueChanged(object sender, System.EventArgs e)
 		{
 			if( m_bCheckingSpinners == false )
 			{
 				m_bCheckingSpinners = true;
-				m_hoursInt = (int)Hours.Value;
-				// This rebuilds the interval from the cached h/m/s fields. Only the field for the
-				// spinner that changed is refreshed here. For example, 1 h 2 m 3 s gives 3723000
-				// ms before the milliseconds are added.
+				ReadSpinners();
+				// This rebuilds the interval from the h/m/s spinners' current values. For example,
+				// 1 h 2 m 3 s gives 3723000 ms before the milliseconds are added.
 				m_interval = Convert.ToInt32(((3600 * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
 				if( (m_interval + m_millisecondsInt) == 0 )
 				{
@@ -462,7 +473,7 @@ namespace TalroRix.Programming
 			if( m_bCheckingSpinners == false )
 			{
 				m_bCheckingSpinners = true;
-				m_minutesInt = (int)Minutes.Value;
+				ReadSpinners();
 				m_interval = Convert.ToInt32(((3600 * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
 				if( (m_interval + m_millisecondsInt) == 0 )
 				{
@@ -491,7 +502,7 @@ namespace TalroRix.Programming
 			if( m_bCheckingSpinners == false )
 			{
 				m_bCheckingSpinners = true;
-				m_secondsInt = (int)Seconds.Value;
+				ReadSpinners();
 				m_interval = Convert.ToInt32(((3600 * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
 				if( (m_interval + m_millisecondsInt) == 0 )
 				{
@@ -520,7 +531,7 @@ namespace TalroRix.Programming
 			if( m_bCheckingSpinners == false )
 			{
 				m_bCheckingSpinners = true;
-				m_millisecondsInt = (int)Milliseconds.Value;
+				ReadSpinners();
 				m_interval = Convert.ToInt32(((3600 * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
 				if( m_interval + m_millisecondsInt == 0 )
 				{

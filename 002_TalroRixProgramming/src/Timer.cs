@@ -48,9 +48,9 @@ namespace TalroRix.Programming
 			AddPin("LoopIndex", PinType.Output, 1);
 			AddPin("Break", PinType.Control, PinGroup.None);
 			
-			// Defaults to a 1000 ms interval. The frequency field is not derived here, so
-			// Frequency reads 0 until Interval or Frequency is assigned.
+			// Defaults to a 1000 ms interval, that is 1 Hz.
 			m_dInterval = 1000; //ms
+			m_dFrequency = 1000 / m_dInterval;
 			m_bTimerEnabled = true;
 			m_bBeepEveryTick = false;
 			m_bBreak = false;

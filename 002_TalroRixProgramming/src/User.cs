@@ -75,18 +75,15 @@ namespace TalroRix.Programming
 		}
 
 		#region DAQ Engine Related
-		protected override void RunBlock()
-		{
-			// The flag is cleared at every run, so DataReady only fires for values set during that
-			// run.
-			m_bValueSet = false;
-		}
-
 		protected override void GenerateDataEvents()
 		{
-			// When no Value was assigned since RunBlock, no event is raised.
+			// A Value is passed on once: when none was assigned since the last event, no event is
+			// raised.
 			if ( m_bValueSet == true )
+			{
+				m_bValueSet = false;
 				RaiseEvent(userDataReady, 1);
+			}
 		}
 		
 		public event EventHandler DataReady
