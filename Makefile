@@ -7,12 +7,16 @@ GUI = $(if $(DISPLAY),,xvfb-run -a)
 
 .PHONY: build test example
 
-build:
+stubs/bin/libwinapi.so: stubs/winapi.c
+	mkdir -p stubs/bin
+	gcc -shared -fPIC -O2 -Wall -o $@ $<
+
+build: stubs/bin/libwinapi.so
 	dotnet build -nologo -v q tests/Tests.csproj
 	dotnet build -nologo -v q 002_TalroRixProgramming/example/Example.csproj
 
 test: build
-	$(GUI) mono $(XUNIT) tests/bin/Debug/net48/Tests.dll | tee tests/bin/result.txt
+	$(GUI) mono $(XUNIT) tests/bin/Debug/net48/Tests.dll -noshadow | tee tests/bin/result.txt
 	@sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' tests/bin/result.txt \
 	  | awk '{ t = $$1; f = $$2 + $$3; s = $$4 } END { if (t == "") { print "0 passed, 1 failed"; exit 1 } \
 	    print t - f - s " passed, " f " failed" (s ? ", " s " skipped" : ""); exit (f > 0) }'
