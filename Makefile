@@ -2,10 +2,12 @@
 # make run: starts Debi Monitoring with the flow module stand-in on COM1.
 NUGET_PACKAGES ?= $(HOME)/.nuget/packages
 XUNIT = $(NUGET_PACKAGES)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+# Debi Monitoring's working folder, where its .flt files live.
+DEBI_FOLDER ?= $(HOME)/DebiMonitoring
 # Without a display the programs run under Xvfb.
 GUI = $(if $(DISPLAY),,xvfb-run -a)
 
-.PHONY: build test example
+.PHONY: build test example run
 
 stubs/bin/libwinapi.so: stubs/winapi.c
 	mkdir -p stubs/bin
@@ -23,3 +25,7 @@ test: build
 
 example: build
 	$(GUI) mono 002_TalroRixProgramming/example/bin/Debug/net48/Example.exe
+
+run: build
+	mkdir -p $(DEBI_FOLDER)
+	cd $(DEBI_FOLDER) && $(GUI) mono $(CURDIR)/001_DebiMonitoring/bin/Debug/net48/DebiMonitoring.exe

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using TalroRix;
 using TalroRix.Programming;
@@ -54,30 +55,43 @@ namespace Tests
 		/// thrown again on Dispose.</summary>
 		public static IDisposable Answer<T>(Action<T> answer) where T : Form
 		{
-			return new Answerer<T>(answer);
+			return new Answerer(form => form is T, form => answer((T)form));
 		}
 
-		private class Answerer<T> : IDisposable where T : Form
+		/// <summary>Runs action, which shows a message box; closes the box and returns its text.</summary>
+		public static string MessageOf(Action action)
+		{
+			string text = null;
+			using (new Answerer(form => form.GetType().Name == "MessageBoxForm", box =>
+			{
+				text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+				box.Close();
+			}))
+				action();
+			return text;
+		}
+
+		private class Answerer : IDisposable
 		{
 			private readonly System.Windows.Forms.Timer m_timer = new System.Windows.Forms.Timer { Interval = 50 };
 			private Exception m_failure;
 
-			public Answerer(Action<T> answer)
+			public Answerer(Func<Form, bool> match, Action<Form> answer)
 			{
 				m_timer.Tick += (s, e) =>
 				{
 					foreach (Form form in Application.OpenForms)
-						if (form is T dialog && dialog.Visible)
+						if (match(form) && form.Visible)
 						{
 							m_timer.Stop();
 							try
 							{
-								answer(dialog);
+								answer(form);
 							}
 							catch (Exception failure)
 							{
 								m_failure = failure;
-								dialog.DialogResult = DialogResult.Cancel;
+								form.DialogResult = DialogResult.Cancel;
 							}
 							return;
 						}

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using TalroRix;
 using TalroRix.VI;
-using TalroRix.IO;
 using System.Timers;
 #endregion
 
@@ -21,12 +20,9 @@ namespace Debi_Monitoring
 	public partial class Form1 : Form
 	{
 		// Required designer variable.
-		private Container components;
 		
-		private ErrorCatcher ErrorCatcher1;
 		
 	    #region Label Variables
-			internal GroupBox GroupBox1;
 		private GroupBox GroupBox12;
 			internal TextBox TextBox45;
 			internal TextBox TextBox46;
@@ -69,42 +65,13 @@ namespace Debi_Monitoring
             internal TextBox TextBox23;
             internal Button Button6;
             internal TextBox TextBox24;
-		private GroupBox GroupBox5;
-            internal TextBox TextBox17;
             internal TextBox TextBox18;
             internal TextBox TextBox19;
             internal Button Button5;
             internal TextBox TextBox20;
-		private GroupBox GroupBox4;
-            internal TextBox TextBox13;
-            internal TextBox TextBox14;
-            internal TextBox TextBox15;
-            internal Button Button4;
-            internal TextBox TextBox16;
-		private GroupBox GroupBox3;
-            internal TextBox TextBox9;
-            internal TextBox TextBox10;
-            internal TextBox TextBox11;
-            internal Button Button3;
-            internal TextBox TextBox12;
-		private GroupBox GroupBox2;
-            internal TextBox TextBox5;
-            internal TextBox TextBox6;
-            internal TextBox TextBox7;
-            internal Button Button2;
-            internal TextBox TextBox8;
-        internal TextBox TextBox3;
-        internal TextBox TextBox2;
-        internal TextBox TextBox1;
-        internal Button Button1;
-        internal TextBox TextBox4;
 		#endregion
 		
         #region Control Variables
-		private GroupBox GroupBox13;
-		internal ToggleSwitch ToggleSwitch1;
-		internal Led Led1;
-        internal Button Button13;
         private GroupBox GroupBox14;
         internal TextBox TextBox60;
         internal TextBox TextBox59;
@@ -132,8 +99,6 @@ namespace Debi_Monitoring
         internal TextBox TextBox61;
         internal TextBox TextBox49;
         internal Button Button15;
-        internal ComboBox ComboBox1;
-        internal Button Button14;
         internal Led Led2;
         internal AxMSCommLib.AxMSComm AxMSComm1;
         internal Button Button17;
@@ -455,6 +420,7 @@ namespace Debi_Monitoring
             this.Button17.Size = new System.Drawing.Size(64, 56);
             this.Button17.TabIndex = 19;
             this.Button17.Text = "Ara Toplam Hepsini Sıfırla";
+            this.Button17.Click += new System.EventHandler(this.Button17_Click);
             // 
             // GroupBox14
             // 
@@ -651,6 +617,7 @@ namespace Debi_Monitoring
             this.Button16.Size = new System.Drawing.Size(120, 24);
             this.Button16.TabIndex = 40;
             this.Button16.Text = "Kaydet";
+            this.Button16.Click += new System.EventHandler(this.Button16_Click);
             // 
             // TextBox72
             // 
@@ -781,6 +748,7 @@ namespace Debi_Monitoring
             this.Button15.Size = new System.Drawing.Size(64, 24);
             this.Button15.TabIndex = 16;
             this.Button15.Text = "Kaydet";
+            this.Button15.Click += new System.EventHandler(this.Button15_Click);
             // 
             // ComboBox1
             // 
@@ -1141,6 +1109,7 @@ namespace Debi_Monitoring
             this.Button5.Size = new System.Drawing.Size(80, 58);
             this.Button5.TabIndex = 17;
             this.Button5.Text = "Ara Top. Sıfırla";
+            this.Button5.Click += new System.EventHandler(this.Button5_Click);
             // 
             // TextBox20
             // 
@@ -1222,6 +1191,7 @@ namespace Debi_Monitoring
             this.Button6.Size = new System.Drawing.Size(80, 58);
             this.Button6.TabIndex = 17;
             this.Button6.Text = "Ara Top. Sıfırla";
+            this.Button6.Click += new System.EventHandler(this.Button6_Click);
             // 
             // TextBox24
             // 
@@ -1303,6 +1273,7 @@ namespace Debi_Monitoring
             this.Button7.Size = new System.Drawing.Size(80, 58);
             this.Button7.TabIndex = 17;
             this.Button7.Text = "Ara Top. Sıfırla";
+            this.Button7.Click += new System.EventHandler(this.Button7_Click);
             // 
             // TextBox28
             // 
@@ -1384,6 +1355,7 @@ namespace Debi_Monitoring
             this.Button8.Size = new System.Drawing.Size(80, 58);
             this.Button8.TabIndex = 17;
             this.Button8.Text = "Ara Top. Sıfırla";
+            this.Button8.Click += new System.EventHandler(this.Button8_Click);
             // 
             // TextBox32
             // 
@@ -1465,6 +1437,7 @@ namespace Debi_Monitoring
             this.Button9.Size = new System.Drawing.Size(80, 58);
             this.Button9.TabIndex = 17;
             this.Button9.Text = "Ara Top. Sıfırla";
+            this.Button9.Click += new System.EventHandler(this.Button9_Click);
             // 
             // TextBox36
             // 
@@ -1546,6 +1519,7 @@ namespace Debi_Monitoring
             this.Button10.Size = new System.Drawing.Size(80, 58);
             this.Button10.TabIndex = 17;
             this.Button10.Text = "Ara Top. Sıfırla";
+            this.Button10.Click += new System.EventHandler(this.Button10_Click);
             // 
             // TextBox40
             // 
@@ -1627,6 +1601,7 @@ namespace Debi_Monitoring
             this.Button11.Size = new System.Drawing.Size(80, 58);
             this.Button11.TabIndex = 17;
             this.Button11.Text = "Ara Top. Sıfırla";
+            this.Button11.Click += new System.EventHandler(this.Button11_Click);
             // 
             // TextBox44
             // 
@@ -1708,6 +1683,7 @@ namespace Debi_Monitoring
             this.Button12.Size = new System.Drawing.Size(80, 58);
             this.Button12.TabIndex = 17;
             this.Button12.Text = "Ara Top. Sıfırla";
+            this.Button12.Click += new System.EventHandler(this.Button12_Click);
             // 
             // TextBox48
             // 

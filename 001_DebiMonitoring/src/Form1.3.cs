@@ -222,5 +222,73 @@ namespace Debi_Monitoring {
 			ev.Graphics.DrawString("12.KANAL    TOPLAM: " + TextBox46.Text + "       ARA TOPLAM: " + TextBox48.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 295);
 			ev.HasMorePages = false;
 		}
+
+		private void Button14_Click(System.Object sender, System.EventArgs e) {
+			PrintDocument belge = new PrintDocument();
+			belge.PrintPage += printtext;
+			belge.Print();
+		}
+
+		private void ayar_kayıt_getir() {
+			string PATH = "ayar.flt";
+			if (!System.IO.File.Exists(PATH)) {
+				return;
+			}
+			FileSystem.FileOpen(1, PATH, OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
+			string[] değerler = FileSystem.LineInput(1).Split(';');
+			FileSystem.FileClose(1);
+			for (int kanal = 1; kanal <= 12; kanal++) {
+				Controls.Find("TextBox" + Convert.ToString(60 + kanal), true)[0].Text = değerler[kanal - 1];
+			}
+		}
+
+		private void sıfır_kayıt_getir() {
+			string PATH = "sıfır.flt";
+			if (!System.IO.File.Exists(PATH)) {
+				return;
+			}
+			FileSystem.FileOpen(1, PATH, OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
+			string[] değerler = FileSystem.LineInput(1).Split(';');
+			FileSystem.FileClose(1);
+			sıfır_kanal_1 = Conversions.ToLong(değerler[0]);
+			sıfır_kanal_2 = Conversions.ToLong(değerler[1]);
+			sıfır_kanal_3 = Conversions.ToLong(değerler[2]);
+			sıfır_kanal_4 = Conversions.ToLong(değerler[3]);
+			sıfır_kanal_5 = Conversions.ToLong(değerler[4]);
+			sıfır_kanal_6 = Conversions.ToLong(değerler[5]);
+			sıfır_kanal_7 = Conversions.ToLong(değerler[6]);
+			sıfır_kanal_8 = Conversions.ToLong(değerler[7]);
+			sıfır_kanal_9 = Conversions.ToLong(değerler[8]);
+			sıfır_kanal_10 = Conversions.ToLong(değerler[9]);
+			sıfır_kanal_11 = Conversions.ToLong(değerler[10]);
+			sıfır_kanal_12 = Conversions.ToLong(değerler[11]);
+		}
+
+		private void combo_doldur() {
+			string PATH = "value.flt";
+			if (!System.IO.File.Exists(PATH)) {
+				return;
+			}
+			FileSystem.FileOpen(1, PATH, OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
+			while (!FileSystem.EOF(1)) {
+				ComboBox1.Items.Add(FileSystem.LineInput(1).Split(';')[0]);
+			}
+			FileSystem.FileClose(1);
+		}
+
+		private void value_kayıt_getir() {
+			// The chosen record is the line of value.flt at the chosen item's index.
+			string PATH = "value.flt";
+			string kayıt = "";
+			FileSystem.FileOpen(1, PATH, OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
+			for (int satır = 0; satır <= ComboBox1.SelectedIndex; satır++) {
+				kayıt = FileSystem.LineInput(1);
+			}
+			FileSystem.FileClose(1);
+			string[] değerler = kayıt.Split(';');
+			for (int sıra = 1; sıra <= 24; sıra++) {
+				Controls.Find("TextBox" + Convert.ToString(2 * sıra), true)[0].Text = değerler[sıra];
+			}
+		}
 	}
 }

@@ -409,6 +409,14 @@ namespace Debi_Monitoring
 			}
 		}
 
+		internal virtual System.Windows.Forms.Timer Timer1 {
+			get { return _Timer1; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				_Timer1 = value;
+			}
+		}
+
 		internal virtual System.Windows.Forms.TextBox TextBox3 {
 			get { return _TextBox3; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
