@@ -4,6 +4,8 @@ NUGET_PACKAGES ?= $(HOME)/.nuget/packages
 XUNIT = $(NUGET_PACKAGES)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 # Debi Monitoring's working folder, where its .flt files live.
 DEBI_FOLDER ?= $(HOME)/DebiMonitoring
+# The flow module's serial port; without one, make run starts the flow module stand-in.
+COM1 ?=
 # Without a display the programs run under Xvfb.
 GUI = $(if $(DISPLAY),,xvfb-run -a)
 
@@ -28,4 +30,5 @@ example: build
 
 run: build
 	mkdir -p $(DEBI_FOLDER)
-	cd $(DEBI_FOLDER) && $(GUI) mono $(CURDIR)/001_DebiMonitoring/bin/Debug/net48/DebiMonitoring.exe
+	$(if $(COM1),,sh stubs/flow-module.sh /tmp/debi-com1 & trap "kill $$!" EXIT INT TERM;) \
+	cd $(DEBI_FOLDER) && COM1=$(or $(COM1),/tmp/debi-com1) $(GUI) mono $(CURDIR)/001_DebiMonitoring/bin/Debug/net48/DebiMonitoring.exe

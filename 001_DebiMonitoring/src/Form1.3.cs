@@ -223,6 +223,54 @@ namespace Debi_Monitoring {
 			ev.HasMorePages = false;
 		}
 
+		private void Timer1_Tick(System.Object sender, System.EventArgs e) {
+			if (ToggleSwitch1.OutputValue) {
+				if (!AxMSComm1.PortOpen) {
+					try {
+						AxMSComm1.PortOpen = true;
+					} catch (Exception) {
+						// No port to open: no data in this tick.
+						Led1.InputValue = false;
+						return;
+					}
+				}
+				// The module sends, about once a second, a line of the twelve channels' counts, each
+				// followed by ";". The last complete line counts; the rest waits for its line end.
+				gelen_veri = gelen_veri + Conversions.ToString(AxMSComm1.Input);
+				int son = gelen_veri.LastIndexOf("\r\n");
+				if (son < 0) {
+					Led1.InputValue = false;
+					return;
+				}
+				string satır = gelen_veri.Substring(0, son);
+				satır = satır.Substring(satır.LastIndexOf("\n") + 1);
+				gelen_veri = gelen_veri.Substring(son + 2);
+				string[] değerler = satır.Split(';');
+				long[] sayım = new long[12];
+				bool tamam = değerler.Length == 13 && değerler[12] == "";
+				for (int kanal = 1; tamam && kanal <= 12; kanal++) {
+					tamam = long.TryParse(değerler[kanal - 1], out sayım[kanal - 1]);
+				}
+				if (!tamam) {
+					Led1.InputValue = false;
+					return;
+				}
+				long[] sıfır = { sıfır_kanal_1, sıfır_kanal_2, sıfır_kanal_3, sıfır_kanal_4, sıfır_kanal_5, sıfır_kanal_6, sıfır_kanal_7, sıfır_kanal_8, sıfır_kanal_9, sıfır_kanal_10, sıfır_kanal_11, sıfır_kanal_12 };
+				for (int kanal = 1; kanal <= 12; kanal++) {
+					// Toplam = count x calibration factor; Ara Toplam = Toplam - the channel's zero point.
+					double toplam = sayım[kanal - 1] * Conversions.ToDouble(Controls.Find("TextBox" + Convert.ToString(60 + kanal), true)[0].Text);
+					Controls.Find("TextBox" + Convert.ToString(4 * kanal - 2), true)[0].Text = Convert.ToString(toplam);
+					Controls.Find("TextBox" + Convert.ToString(4 * kanal), true)[0].Text = Convert.ToString(toplam - sıfır[kanal - 1]);
+				}
+				haberleşme_var = true;
+				Led1.InputValue = true;
+			} else {
+				AxMSComm1.PortOpen = false;
+				haberleşme_var = false;
+				Led1.InputValue = false;
+			}
+		}
+
 		private void Button14_Click(System.Object sender, System.EventArgs e) {
 			PrintDocument belge = new PrintDocument();
 			belge.PrintPage += printtext;

@@ -413,7 +413,11 @@ namespace Debi_Monitoring
 			get { return _Timer1; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
+				if (_Timer1 != null)
+					_Timer1.Tick -= Timer1_Tick;
 				_Timer1 = value;
+				if (_Timer1 != null)
+					_Timer1.Tick += Timer1_Tick;
 			}
 		}
 
@@ -502,5 +506,7 @@ namespace Debi_Monitoring
 		long sıfır_kanal_11;
 		long sıfır_kanal_12;
 		private bool haberleşme_var;
+		// What the module sent after its last complete line.
+		private string gelen_veri = "";
 	}
 }
