@@ -277,27 +277,32 @@ namespace Debi_Monitoring {
 			belge.Print();
 		}
 
-		private void ayar_kayıt_getir() {
-			string PATH = "ayar.flt";
+		// The values of the first record of a .flt file, or null when there is no such file.
+		private string[] ilk_kayıt(string PATH) {
 			if (!System.IO.File.Exists(PATH)) {
-				return;
+				return null;
 			}
 			FileSystem.FileOpen(1, PATH, OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
 			string[] değerler = FileSystem.LineInput(1).Split(';');
 			FileSystem.FileClose(1);
+			return değerler;
+		}
+
+		private void ayar_kayıt_getir() {
+			string[] değerler = ilk_kayıt("ayar.flt");
+			if (değerler == null) {
+				return;
+			}
 			for (int kanal = 1; kanal <= 12; kanal++) {
 				Controls.Find("TextBox" + Convert.ToString(60 + kanal), true)[0].Text = değerler[kanal - 1];
 			}
 		}
 
 		private void sıfır_kayıt_getir() {
-			string PATH = "sıfır.flt";
-			if (!System.IO.File.Exists(PATH)) {
+			string[] değerler = ilk_kayıt("sıfır.flt");
+			if (değerler == null) {
 				return;
 			}
-			FileSystem.FileOpen(1, PATH, OpenMode.Input, OpenAccess.Default, OpenShare.Default, -1);
-			string[] değerler = FileSystem.LineInput(1).Split(';');
-			FileSystem.FileClose(1);
 			sıfır_kanal_1 = Conversions.ToLong(değerler[0]);
 			sıfır_kanal_2 = Conversions.ToLong(değerler[1]);
 			sıfır_kanal_3 = Conversions.ToLong(değerler[2]);
