@@ -111,22 +111,25 @@ namespace Tests
 				Assert.Equal(1m, page.Seconds.Value);
 				page.Minutes.Value = 1;
 				Assert.Equal(61500m, page.Interval.Value);
+				page.Hours.Value = 1;
+				Assert.Equal(3661500m, page.Interval.Value);
 				page.Beep.Checked = true;
 				page.Enable.Checked = false;
 				page.DialogResult = DialogResult.OK;
 			}))
 				Assert.True(new PropertyEditor().EditComponent(null, timer));
-			Assert.Equal(61500, timer.Interval, 6);
+			Assert.Equal(3661500, timer.Interval, 6);
 			Assert.True(timer.BeepEveryTick);
 			Assert.False(timer.TimerEnabled);
 
 			using (Dialogs.Answer<PropertyPage>(page =>
 			{
+				Assert.Equal(1m, page.Hours.Value);
 				page.Frequency.Value = 50;
 				page.DialogResult = DialogResult.Cancel;
 			}))
 				Assert.False(new PropertyEditor().EditComponent(null, timer));
-			Assert.Equal(61500, timer.Interval, 6);
+			Assert.Equal(3661500, timer.Interval, 6);
 		}
 	}
 }

@@ -197,9 +197,10 @@ namespace TalroRix.Programming
 			// 
 			this.Interval.DecimalPlaces = 3;
 			this.Interval.Location = new System.Drawing.Point(16, 16);
+			// The most the h/m/s/ms spinners can show: 90000 h 59 m 59.999 s.
 			this.Interval.Maximum = new System.Decimal(new int[] {
-																	 1000000,
-																	 0,
+																	 1881052799,
+																	 75,
 																	 0,
 																	 0});
 			this.Interval.Name = "Interval";
@@ -402,7 +403,7 @@ namespace TalroRix.Programming
 				{
 					// Need to ensure that the interval does not go below 0. Any below 1 will result in
 					// the timer not working at all.
-					m_interval = Convert.ToInt32(1000 / m_frequency);
+					m_interval = Convert.ToInt64(1000 / m_frequency);
 					if( m_interval < 1 )
 						m_interval = 1;
 				}
@@ -446,7 +447,7 @@ namespace TalroRix.Programming
 				ReadSpinners();
 				// This rebuilds the interval from the h/m/s spinners' current values. For example,
 				// 1 h 2 m 3 s gives 3723000 ms before the milliseconds are added.
-				m_interval = Convert.ToInt32(((3600 * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
+				m_interval = Convert.ToInt64(((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
 				if( (m_interval + m_millisecondsInt) == 0 )
 				{
 					m_interval = 0;
@@ -474,7 +475,7 @@ namespace TalroRix.Programming
 			{
 				m_bCheckingSpinners = true;
 				ReadSpinners();
-				m_interval = Convert.ToInt32(((3600 * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
+				m_interval = Convert.ToInt64(((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
 				if( (m_interval + m_millisecondsInt) == 0 )
 				{
 					m_interval = 0;
@@ -503,7 +504,7 @@ namespace TalroRix.Programming
 			{
 				m_bCheckingSpinners = true;
 				ReadSpinners();
-				m_interval = Convert.ToInt32(((3600 * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
+				m_interval = Convert.ToInt64(((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
 				if( (m_interval + m_millisecondsInt) == 0 )
 				{
 					m_interval = 0;
@@ -532,7 +533,7 @@ namespace TalroRix.Programming
 			{
 				m_bCheckingSpinners = true;
 				ReadSpinners();
-				m_interval = Convert.ToInt32(((3600 * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
+				m_interval = Convert.ToInt64(((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
 				if( m_interval + m_millisecondsInt == 0 )
 				{
 					m_interval = 0;
@@ -562,7 +563,7 @@ namespace TalroRix.Programming
 			{
 				m_bCheckingSpinners = true;
 				// Fractional milliseconds typed into Interval are rounded to a whole value.
-				m_interval = Convert.ToInt32(Interval.Value);
+				m_interval = Convert.ToInt64(Interval.Value);
 				if( m_interval == 0 )
 					m_frequency = 0;
 				else
@@ -621,7 +622,7 @@ namespace TalroRix.Programming
 				{
 					// Need to ensure that the interval does not go below 1. Any below 1 will result in
 					// the timer not working at all.
-					m_interval = Convert.ToInt32(1000 / m_frequency);
+					m_interval = Convert.ToInt64(1000 / m_frequency);
 					if( m_interval < 1 )
 						m_interval = 1;
 
