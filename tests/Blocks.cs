@@ -273,6 +273,17 @@ namespace Tests
 			lookup.Input = "b";
 			Assert.Equal("Lookup1: The Input value was not found in the Lookup Table", form.Errors.Text);
 			Assert.Equal(-1, count.Value);
+
+			// A table file that another program holds open cannot be read: that too is reported.
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "b,2");
+			lookup.LookupTable = file;
+			count.Value = -1;
+			using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+				lookup.Input = "b";
+			Assert.StartsWith("Lookup1: ", form.Errors.Text);
+			Assert.Contains(file, form.Errors.Text);
+			Assert.Equal(-1, count.Value);
 		}
 
 		[Fact]

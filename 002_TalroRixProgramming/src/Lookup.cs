@@ -201,8 +201,14 @@ namespace TalroRix.Programming
 					ReportError(m_exceptionNotification.Exception);
 				}
 			}
-			catch
-			{}
+			catch (Exception ex)
+			{
+				// A table that cannot be built or searched (an unreadable file, say) is reported
+				// like a miss, and stops the flow.
+				m_exceptionNotification.Exception = new TalroRixException(ex.Message, ControlName);
+				m_status = ex.Message;
+				ReportError(m_exceptionNotification.Exception);
+			}
 		}
 		protected override bool ShowPropertyPages()
 		{
