@@ -70,6 +70,7 @@ namespace TalroRix.Programming
 					TimerComp.TimerEnabled = dlgProperty.Enable.Checked;
 
 				}
+				dlgProperty.Dispose();
 			}
 			catch (Exception ex)
 			{

@@ -259,10 +259,10 @@ namespace TalroRix.Programming
 		public void OnElapsed(Object source, System.Timers.ElapsedEventArgs e)
 		{
 			// Ticks are counted and raised only while TimerEnabled is set. Elapsed runs on a
-			// thread-pool thread, not the UI thread.
+			// thread-pool thread, not the UI thread, and ticks may overlap: the count is atomic.
 			if (m_bTimerEnabled)
 			{
-				++m_lLoopIndex;
+				System.Threading.Interlocked.Increment(ref m_lLoopIndex);
 				if (m_bBeepEveryTick == true)
 					MessageBeep(-1);
 				

@@ -65,13 +65,13 @@ namespace TalroRix.Programming
 		protected override void GenerateDataEvents()
 		{
 			m_bBusy = true;
-			// The end time is taken as a long so the sum cannot wrap. GetTickCount itself is a
-			// uint that rolls over after about 49.7 days.
-			long lEndTicks = GetTickCount() + m_lInterval;
+			// The time waited is the unsigned difference of two tick counts, which stays right
+			// when GetTickCount, a uint, rolls over after about 49.7 days.
+			uint uStartTicks = GetTickCount();
 			RaiseEvent(m_waitEvent, 1);
 			// The loop raises DataReady repeatedly until the interval passes, the block is
 			// cancelled or the diagram terminates. Busy stays true for that whole time.
-			while (!CancelBlock && lEndTicks > GetTickCount())
+			while (!CancelBlock && GetTickCount() - uStartTicks < m_lInterval)
 			{
 						
 				RaiseEvent(m_waitEvent, 1);
