@@ -203,23 +203,25 @@ namespace Debi_Monitoring {
 
 		private void printtext(System.Object sender, PrintPageEventArgs ev) {
 			string datim =  Convert.ToString(System.DateTime.Now.Day) + "/" + Convert.ToString(DateAndTime.Month(System.DateTime.Today)) + "/" + Convert.ToString(DateAndTime.Year(System.DateTime.Today)) + "-" + Convert.ToString(System.DateTime.Now.Hour) + ":" + Convert.ToString(System.DateTime.Now.Minute) + ":" + Convert.ToString(System.DateTime.Now.Second);
+			Font yazı = new Font("arial", 10, FontStyle.Bold);
 			if (ComboBox1.Text == "Kayıt Seçiniz") {
-				ev.Graphics.DrawString("  KAYIT TARİH/SAAT: " + datim + "                                   PRİNT TARİH/SAAT: " + datim, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 30);
+				ev.Graphics.DrawString("  KAYIT TARİH/SAAT: " + datim + "                                   PRİNT TARİH/SAAT: " + datim, yazı, Brushes.Black, 55, 30);
 			} else {
-				ev.Graphics.DrawString("  KAYIT TARİH/SAAT: " + ComboBox1.Text + "                                   PRİNT TARİH/SAAT: " + datim, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 30);
+				ev.Graphics.DrawString("  KAYIT TARİH/SAAT: " + ComboBox1.Text + "                                   PRİNT TARİH/SAAT: " + datim, yazı, Brushes.Black, 55, 30);
 			}
-			ev.Graphics.DrawString("1.KANAL     TOPLAM: " + TextBox2.Text + "       ARA TOPLAM: " + TextBox4.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 75);
-			ev.Graphics.DrawString("2.KANAL     TOPLAM: " + TextBox6.Text + "       ARA TOPLAM: " + TextBox8.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 95);
-			ev.Graphics.DrawString("3.KANAL     TOPLAM: " + TextBox10.Text + "       ARA TOPLAM: " + TextBox12.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 115);
-			ev.Graphics.DrawString("4.KANAL     TOPLAM: " + TextBox14.Text + "       ARA TOPLAM: " + TextBox16.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 135);
-			ev.Graphics.DrawString("5.KANAL     TOPLAM: " + TextBox18.Text + "       ARA TOPLAM: " + TextBox20.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 155);
-			ev.Graphics.DrawString("6.KANAL     TOPLAM: " + TextBox22.Text + "       ARA TOPLAM: " + TextBox24.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 175);
-			ev.Graphics.DrawString("7.KANAL     TOPLAM: " + TextBox26.Text + "       ARA TOPLAM: " + TextBox28.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 195);
-			ev.Graphics.DrawString("8.KANAL     TOPLAM: " + TextBox30.Text + "       ARA TOPLAM: " + TextBox32.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 215);
-			ev.Graphics.DrawString("9.KANAL     TOPLAM: " + TextBox34.Text + "       ARA TOPLAM: " + TextBox36.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 235);
-			ev.Graphics.DrawString("10.KANAL    TOPLAM: " + TextBox38.Text + "       ARA TOPLAM: " + TextBox40.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 255);
-			ev.Graphics.DrawString("11.KANAL    TOPLAM: " + TextBox42.Text + "       ARA TOPLAM: " + TextBox44.Text, new Font("arial", 10, FontStyle.Bold), Brushes.Black, 55, 275);
-			ev.Graphics.DrawString("12.KANAL    TOPLAM: " + TextBox46.Text + "       ARA TOPLAM: " + TextBox48.Text, new Font("arial", 10, FontStyle.Bold), Brushes.DimGray, 55, 295);
+			ev.Graphics.DrawString("1.KANAL     TOPLAM: " + TextBox2.Text + "       ARA TOPLAM: " + TextBox4.Text, yazı, Brushes.Black, 55, 75);
+			ev.Graphics.DrawString("2.KANAL     TOPLAM: " + TextBox6.Text + "       ARA TOPLAM: " + TextBox8.Text, yazı, Brushes.DimGray, 55, 95);
+			ev.Graphics.DrawString("3.KANAL     TOPLAM: " + TextBox10.Text + "       ARA TOPLAM: " + TextBox12.Text, yazı, Brushes.Black, 55, 115);
+			ev.Graphics.DrawString("4.KANAL     TOPLAM: " + TextBox14.Text + "       ARA TOPLAM: " + TextBox16.Text, yazı, Brushes.DimGray, 55, 135);
+			ev.Graphics.DrawString("5.KANAL     TOPLAM: " + TextBox18.Text + "       ARA TOPLAM: " + TextBox20.Text, yazı, Brushes.Black, 55, 155);
+			ev.Graphics.DrawString("6.KANAL     TOPLAM: " + TextBox22.Text + "       ARA TOPLAM: " + TextBox24.Text, yazı, Brushes.DimGray, 55, 175);
+			ev.Graphics.DrawString("7.KANAL     TOPLAM: " + TextBox26.Text + "       ARA TOPLAM: " + TextBox28.Text, yazı, Brushes.Black, 55, 195);
+			ev.Graphics.DrawString("8.KANAL     TOPLAM: " + TextBox30.Text + "       ARA TOPLAM: " + TextBox32.Text, yazı, Brushes.DimGray, 55, 215);
+			ev.Graphics.DrawString("9.KANAL     TOPLAM: " + TextBox34.Text + "       ARA TOPLAM: " + TextBox36.Text, yazı, Brushes.Black, 55, 235);
+			ev.Graphics.DrawString("10.KANAL    TOPLAM: " + TextBox38.Text + "       ARA TOPLAM: " + TextBox40.Text, yazı, Brushes.DimGray, 55, 255);
+			ev.Graphics.DrawString("11.KANAL    TOPLAM: " + TextBox42.Text + "       ARA TOPLAM: " + TextBox44.Text, yazı, Brushes.Black, 55, 275);
+			ev.Graphics.DrawString("12.KANAL    TOPLAM: " + TextBox46.Text + "       ARA TOPLAM: " + TextBox48.Text, yazı, Brushes.DimGray, 55, 295);
+			yazı.Dispose();
 			ev.HasMorePages = false;
 		}
 
