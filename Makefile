@@ -17,7 +17,7 @@ stubs/bin/libwinapi.so: stubs/winapi.c
 
 build: stubs/bin/libwinapi.so
 	dotnet build -nologo -v q tests/Tests.csproj
-	dotnet build -nologo -v q 002_TalroRixProgramming/example/Example.csproj
+	dotnet build -nologo -v q Example/Example.csproj
 
 # The printer stand-in: CUPS with its PDF printer as the default destination; pages land in ~/PDF.
 printer:
@@ -33,9 +33,9 @@ test: build printer
 	    print t - f - s " passed, " f " failed" (s ? ", " s " skipped" : ""); exit (f > 0) }'
 
 example: build
-	$(GUI) mono 002_TalroRixProgramming/example/bin/Debug/net48/Example.exe
+	$(GUI) mono Example/bin/Debug/net48/Example.exe
 
 run: build printer
 	mkdir -p $(DEBI_FOLDER)
 	$(if $(COM1),,sh stubs/flow-module.sh /tmp/debi-com1 & trap "kill $$!" EXIT INT TERM;) \
-	cd $(DEBI_FOLDER) && COM1=$(or $(COM1),/tmp/debi-com1) $(GUI) mono $(CURDIR)/001_DebiMonitoring/bin/Debug/net48/DebiMonitoring.exe
+	cd $(DEBI_FOLDER) && COM1=$(or $(COM1),/tmp/debi-com1) $(GUI) mono $(CURDIR)/Debi_Monitoring/bin/Debug/net48/DebiMonitoring.exe
