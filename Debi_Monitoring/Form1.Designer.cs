@@ -19,9 +19,6 @@ namespace Debi_Monitoring
 {
 	public partial class Form1 : Form
 	{
-		// Required designer variable.
-		
-		
 	    #region Label Variables
 		private GroupBox GroupBox12;
 			internal TextBox TextBox45;

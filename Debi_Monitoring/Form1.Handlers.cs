@@ -11,7 +11,7 @@ namespace Debi_Monitoring {
 
 		private void Button16_Click(System.Object sender, System.EventArgs e) {
 			if (!Information.IsNumeric(TextBox61.Text) | !Information.IsNumeric(TextBox62.Text) | !Information.IsNumeric(TextBox63.Text) | !Information.IsNumeric(TextBox64.Text) | !Information.IsNumeric(TextBox65.Text) | !Information.IsNumeric(TextBox66.Text) | !Information.IsNumeric(TextBox67.Text) | !Information.IsNumeric(TextBox68.Text) | !Information.IsNumeric(TextBox69.Text) | !Information.IsNumeric(TextBox70.Text) | !Information.IsNumeric(TextBox71.Text) | !Information.IsNumeric(TextBox72.Text)) {
-				Interaction.MsgBox("Hatalı değer tespit edildi.", 0, null);
+				Interaction.MsgBox("Hatalı değer tespit edildi.", MsgBoxStyle.OkOnly, null);
 			} else {
 				string PATH = "ayar.flt";
 				FileSystem.FileOpen(1, PATH, OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
@@ -48,7 +48,7 @@ namespace Debi_Monitoring {
 
 		private void Button13_Click(System.Object sender, System.EventArgs e) {
 			if (ToggleSwitch1.OutputValue) {
-				Interaction.MsgBox("Haberleşme'yi kapatınız.", 0, null);
+				Interaction.MsgBox("Haberleşme'yi kapatınız.", MsgBoxStyle.OkOnly, null);
 			} else {
 				ToggleSwitch1.Visible = false;
 				GroupBox14.Visible = true;
@@ -57,7 +57,7 @@ namespace Debi_Monitoring {
 
 		private void ComboBox1_SelectedIndexChanged(System.Object sender, System.EventArgs e) {
 			if (ToggleSwitch1.OutputValue) {
-				Interaction.MsgBox("Haberleşme'yi kapatınız.", 0, null);
+				Interaction.MsgBox("Haberleşme'yi kapatınız.", MsgBoxStyle.OkOnly, null);
 			} else {
 				value_kayıt_getir();
 			}
@@ -65,7 +65,7 @@ namespace Debi_Monitoring {
 
 		private void Button17_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_1 = Conversions.ToLong(TextBox2.Text);
 				sıfır_kanal_2 = Conversions.ToLong(TextBox6.Text);
@@ -94,7 +94,7 @@ namespace Debi_Monitoring {
 
 		private void Button1_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_1 = Conversions.ToLong(TextBox2.Text);
 				sıfır_kaydet();
@@ -103,7 +103,7 @@ namespace Debi_Monitoring {
 
 		private void Button2_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_2 = Conversions.ToLong(TextBox6.Text);
 				sıfır_kaydet();
@@ -112,7 +112,7 @@ namespace Debi_Monitoring {
 
 		private void Button3_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 
 				sıfır_kanal_3 = Conversions.ToLong(TextBox10.Text);
@@ -122,7 +122,7 @@ namespace Debi_Monitoring {
 
 		private void Button4_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_4 = Conversions.ToLong(TextBox14.Text);
 				sıfır_kaydet();
@@ -131,7 +131,7 @@ namespace Debi_Monitoring {
 
 		private void Button5_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_5 = Conversions.ToLong(TextBox18.Text);
 				sıfır_kaydet();
@@ -140,7 +140,7 @@ namespace Debi_Monitoring {
 
 		private void Button6_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_6 = Conversions.ToLong(TextBox22.Text);
 				sıfır_kaydet();
@@ -149,7 +149,7 @@ namespace Debi_Monitoring {
 
 		private void Button7_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_7 = Conversions.ToLong(TextBox26.Text);
 				sıfır_kaydet();
@@ -158,7 +158,7 @@ namespace Debi_Monitoring {
 
 		private void Button8_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_8 = Conversions.ToLong(TextBox30.Text);
 				sıfır_kaydet();
@@ -167,7 +167,7 @@ namespace Debi_Monitoring {
 
 		private void Button9_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_9 = Conversions.ToLong(TextBox34.Text);
 				sıfır_kaydet();
@@ -176,7 +176,7 @@ namespace Debi_Monitoring {
 
 		private void Button10_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_10 = Conversions.ToLong(TextBox38.Text);
 				sıfır_kaydet();
@@ -185,7 +185,7 @@ namespace Debi_Monitoring {
 
 		private void Button11_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_11 = Conversions.ToLong(TextBox42.Text);
 				sıfır_kaydet();
@@ -194,7 +194,7 @@ namespace Debi_Monitoring {
 
 		private void Button12_Click(System.Object sender, System.EventArgs e) {
 			if (haberleşme_var == false) {
-				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", 0, null);
+				Interaction.MsgBox("Sıfırlama işlemi ancak haberleşme açıkken modül üzerinden bilgiler alındığında yapılabilir.", MsgBoxStyle.OkOnly, null);
 			} else {
 				sıfır_kanal_12 = Conversions.ToLong(TextBox46.Text);
 				sıfır_kaydet();

@@ -33,140 +33,43 @@ namespace Debi_Monitoring
 
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				if (_ErrorCatcher1 != null) {
-				}
 				_ErrorCatcher1 = value;
-				if (_ErrorCatcher1 != null) {
-				}
 			}
 		}
 
-		private System.Windows.Forms.TextBox _TextBox49;
-		private System.Windows.Forms.GroupBox _GroupBox9;
-		private System.Windows.Forms.TextBox _TextBox32;
-		private System.Windows.Forms.TextBox _TextBox34;
-		private System.Windows.Forms.GroupBox _GroupBox12;
-		private System.Windows.Forms.Button _Button8;
-		private System.Windows.Forms.TextBox _TextBox31;
-		private System.Windows.Forms.TextBox _TextBox30;
-		private System.Windows.Forms.TextBox _TextBox29;
-		private System.Windows.Forms.GroupBox _GroupBox8;
-		private System.Windows.Forms.TextBox _TextBox45;
-		private System.Windows.Forms.TextBox _TextBox28;
-		private System.Windows.Forms.Button _Button7;
-		private System.Windows.Forms.TextBox _TextBox27;
-		private System.Windows.Forms.TextBox _TextBox26;
-		private System.Windows.Forms.TextBox _TextBox25;
-		private System.Windows.Forms.GroupBox _GroupBox7;
-		private System.Windows.Forms.TextBox _TextBox44;
-		private System.Windows.Forms.TextBox _TextBox35;
-		private System.Windows.Forms.TextBox _TextBox24;
-		private System.Windows.Forms.Button _Button6;
-		private System.Windows.Forms.TextBox _TextBox23;
-		private System.Windows.Forms.TextBox _TextBox22;
-		private System.Windows.Forms.TextBox _TextBox21;
-		private System.Windows.Forms.TextBox _TextBox46;
-		private System.Windows.Forms.GroupBox _GroupBox6;
-		private System.Windows.Forms.TextBox _TextBox20;
-		private System.Windows.Forms.Button _Button5;
-		private System.Windows.Forms.TextBox _TextBox19;
-		private System.Windows.Forms.TextBox _TextBox18;
-		private System.Windows.Forms.Button _Button11;
 		private System.Windows.Forms.TextBox _TextBox17;
 		private System.Windows.Forms.GroupBox _GroupBox5;
-		private System.Windows.Forms.Button _Button9;
 		private System.Windows.Forms.TextBox _TextBox16;
 		private System.Windows.Forms.Button _Button4;
 		private System.Windows.Forms.TextBox _TextBox15;
 		private System.Windows.Forms.TextBox _TextBox14;
-		private System.Windows.Forms.TextBox _TextBox47;
 		private System.Windows.Forms.TextBox _TextBox13;
 		private System.Windows.Forms.GroupBox _GroupBox4;
 		private System.Windows.Forms.TextBox _TextBox12;
 		private System.Windows.Forms.Button _Button3;
-		private System.Windows.Forms.TextBox _TextBox43;
 		private System.Windows.Forms.TextBox _TextBox11;
 		private System.Windows.Forms.TextBox _TextBox10;
 		private System.Windows.Forms.TextBox _TextBox9;
 		private System.Windows.Forms.GroupBox _GroupBox3;
-		private System.Windows.Forms.TextBox _TextBox36;
 		private System.Windows.Forms.TextBox _TextBox8;
 		private System.Windows.Forms.Button _Button2;
 		private System.Windows.Forms.TextBox _TextBox7;
 		private System.Windows.Forms.TextBox _TextBox6;
-		private System.Windows.Forms.Button _Button12;
 		private System.Windows.Forms.TextBox _TextBox5;
 		private System.Windows.Forms.GroupBox _GroupBox2;
 		private System.Windows.Forms.ComboBox _ComboBox1;
-		private System.Windows.Forms.TextBox _TextBox42;
 		private System.Windows.Forms.Button _Button14;
 		private System.Windows.Forms.GroupBox _GroupBox13;
 		private System.Windows.Forms.Button _Button13;
 		private TalroRix.VI.Led _Led1;
-		private TalroRix.Wire _Wire1;
 		private TalroRix.VI.ToggleSwitch _ToggleSwitch1;
-		private System.Windows.Forms.GroupBox _GroupBox10;
 		private System.Windows.Forms.TextBox _TextBox3;
 		private System.Windows.Forms.TextBox _TextBox2;
 		private System.Windows.Forms.TextBox _TextBox1;
-		private System.Windows.Forms.TextBox _TextBox48;
 		private System.Windows.Forms.Button _Button1;
 		private System.Windows.Forms.TextBox _TextBox4;
-		private System.Windows.Forms.TextBox _TextBox41;
 		private System.Windows.Forms.GroupBox _GroupBox1;
-		private TalroRix.VI.Led _Led2;
 		private System.Windows.Forms.Timer _Timer1;
-		private System.Windows.Forms.TextBox _TextBox60;
-		private System.Windows.Forms.TextBox _TextBox59;
-		private System.Windows.Forms.TextBox _TextBox58;
-		private System.Windows.Forms.Button _Button15;
-		private System.Windows.Forms.TextBox _TextBox37;
-		private System.Windows.Forms.GroupBox _GroupBox11;
-		private System.Windows.Forms.TextBox _TextBox57;
-		private System.Windows.Forms.TextBox _TextBox56;
-		private System.Windows.Forms.TextBox _TextBox55;
-		private System.Windows.Forms.TextBox _TextBox54;
-		private System.Windows.Forms.TextBox _TextBox53;
-		private System.Windows.Forms.TextBox _TextBox52;
-		private System.Windows.Forms.TextBox _TextBox51;
-		private System.Windows.Forms.TextBox _TextBox50;
-		private System.Windows.Forms.Button _Button16;
-		private System.Windows.Forms.TextBox _TextBox72;
-
-		private System.Windows.Forms.TextBox _TextBox71;
-		private System.Windows.Forms.GroupBox _GroupBox14;
-		private System.Windows.Forms.TextBox _TextBox40;
-
-		private System.Windows.Forms.TextBox _TextBox70;
-
-		private System.Windows.Forms.TextBox _TextBox38;
-
-		private System.Windows.Forms.TextBox _TextBox69;
-
-		private System.Windows.Forms.TextBox _TextBox68;
-
-		private AxMSCommLib.AxMSComm _AxMSComm1;
-
-		private System.Windows.Forms.TextBox _TextBox67;
-
-		private System.Windows.Forms.TextBox _TextBox66;
-
-		private System.Windows.Forms.TextBox _TextBox65;
-
-		private System.Windows.Forms.TextBox _TextBox64;
-
-		private System.Windows.Forms.TextBox _TextBox63;
-
-		private System.Windows.Forms.TextBox _TextBox62;
-
-		private System.Windows.Forms.TextBox _TextBox61;
-		private System.Windows.Forms.TextBox _TextBox39;
-
-		private System.Windows.Forms.Button _Button10;
-
-		private System.Windows.Forms.Button _Button17;
-
-		private System.Windows.Forms.TextBox _TextBox33;
 
 		internal virtual System.Windows.Forms.TextBox TextBox17 {
 			get { return _TextBox17; }
@@ -179,11 +82,7 @@ namespace Debi_Monitoring
 			get { return _GroupBox5; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				if (_GroupBox5 != null) {
-				}
 				_GroupBox5 = value;
-				if (_GroupBox5 != null) {
-				}
 			}
 		}
 		internal virtual System.Windows.Forms.TextBox TextBox16 {
@@ -229,11 +128,7 @@ namespace Debi_Monitoring
 			get { return _GroupBox4; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				if (_GroupBox4 != null) {
-				}
 				_GroupBox4 = value;
-				if (_GroupBox4 != null) {
-				}
 			}
 		}
 		internal virtual System.Windows.Forms.TextBox TextBox12 {
@@ -280,11 +175,7 @@ namespace Debi_Monitoring
 			get { return _GroupBox3; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				if (_GroupBox3 != null) {
-				}
 				_GroupBox3 = value;
-				if (_GroupBox3 != null) {
-				}
 			}
 		}
 
@@ -331,11 +222,7 @@ namespace Debi_Monitoring
 			get { return _GroupBox2; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				if (_GroupBox2 != null) {
-				}
 				_GroupBox2 = value;
-				if (_GroupBox2 != null) {
-				}
 			}
 		}
 
@@ -366,11 +253,7 @@ namespace Debi_Monitoring
 			get { return _GroupBox13; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				if (_GroupBox13 != null) {
-				}
 				_GroupBox13 = value;
-				if (_GroupBox13 != null) {
-				}
 			}
 		}
 		internal virtual System.Windows.Forms.Button Button13 {
@@ -389,11 +272,7 @@ namespace Debi_Monitoring
 			get { return _ToggleSwitch1; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				if (_ToggleSwitch1 != null) {
-				}
 				_ToggleSwitch1 = value;
-				if (_ToggleSwitch1 != null) {
-				}
 			}
 		}
 
@@ -401,11 +280,7 @@ namespace Debi_Monitoring
 			get { return _Led1; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				if (_Led1 != null) {
-				}
 				_Led1 = value;
-				if (_Led1 != null) {
-				}
 			}
 		}
 
@@ -467,11 +342,7 @@ namespace Debi_Monitoring
 			get { return _GroupBox1; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				if (_GroupBox1 != null) {
-				}
 				_GroupBox1 = value;
-				if (_GroupBox1 != null) {
-				}
 			}
 		}
 
