@@ -16,7 +16,7 @@ namespace TalroRix.Programming
         private bool m_bBreak;
         private Int64 m_lLoopIndex;
         private Int64 m_lYieldCount;
-        private Int64 m_lStartIndex = (Int64)0;
+        private Int64 m_lStartIndex = 0;
         private Int64 m_lEndIndex = 9;
         private Int64 m_lStep = 1;
         private Int64 m_lYieldInterval = 1;

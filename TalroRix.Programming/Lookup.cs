@@ -252,9 +252,6 @@ namespace TalroRix.Programming
 				DR["Key"]=values[0];
 				DR["Value"]=values[1];
 				DT.Rows.Add(DR);
-				int size = DT.Rows.Count;
-
- 
 			}
 			catch
 			{}

@@ -19,7 +19,7 @@ namespace TalroRix.Programming
 		/// <summary>
 		/// This is the winmm PlaySound call. With SND_FILENAME, the first argument is a file path.
 		/// </summary>
-		[DllImport("winmm.dll", EntryPoint="PlaySound")]public static extern int PlaySound(string strWaveFile, uint u1, uint uFlags);
+		[DllImport("winmm.dll", EntryPoint="PlaySound")]public static extern int PlaySound(string strWaveFile, uint hModule, uint uFlags);
 #endregion
 		
 		public PlaySoundX()

@@ -54,9 +54,9 @@ namespace TalroRix.Programming
 					interval -= (seconds);
 				}
 				
-				dlgProperty.Hours.Value = (int)(hours);
-				dlgProperty.Minutes.Value= (int)(minutes);
-				dlgProperty.Seconds.Value = (int)(seconds);
+				dlgProperty.Hours.Value = hours;
+				dlgProperty.Minutes.Value= minutes;
+				dlgProperty.Seconds.Value = seconds;
 				dlgProperty.Milliseconds.Value = interval *1000;
 				dlgProperty.ShowDialog();
 				if (dlgProperty.DialogResult == DialogResult.OK)

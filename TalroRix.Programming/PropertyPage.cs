@@ -354,7 +354,7 @@ namespace TalroRix.Programming
 					Interval.Value = Convert.ToDecimal(m_interval);
 					// Setting the spinners here fires their ValueChanged handlers, which recompute
 					// m_interval and m_frequency from the spinner state.
-					Frequency.Value =(decimal)1000 / Interval.Value;
+					Frequency.Value =1000 / Interval.Value;
 					decimal hours = 0;
 					decimal minutes = 0;
 					decimal seconds = 0;
@@ -373,9 +373,9 @@ namespace TalroRix.Programming
 						seconds = (int)interval;
 						interval -= (seconds);
 					}
-					Hours.Value = (int)(hours);
-					Minutes.Value= (int)(minutes);
-					Seconds.Value = (int)(seconds);
+					Hours.Value = hours;
+					Minutes.Value= minutes;
+					Seconds.Value = seconds;
 					Milliseconds.Value = interval *1000;
 				}
 				else
@@ -412,7 +412,7 @@ namespace TalroRix.Programming
 					m_interval = 0;
 				}
 				Interval.Value = Convert.ToDecimal(m_interval);
-				Frequency.Value = Interval.Value > 0 ? (decimal)1000 / Interval.Value : 0;
+				Frequency.Value = Interval.Value > 0 ? 1000 / Interval.Value : 0;
 			}
 		}
 		
@@ -447,7 +447,7 @@ namespace TalroRix.Programming
 				ReadSpinners();
 				// This rebuilds the interval from the h/m/s spinners' current values. For example,
 				// 1 h 2 m 3 s gives 3723000 ms before the milliseconds are added.
-				m_interval = Convert.ToInt64(((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
+				m_interval = ((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000;
 				if( (m_interval + m_millisecondsInt) == 0 )
 				{
 					m_interval = 0;
@@ -460,7 +460,7 @@ namespace TalroRix.Programming
 					// the timer not working at all.
 					if( m_interval < 1 )
 						m_interval = 1;
-					m_frequency =(double)1000 / m_interval;
+					m_frequency =1000 / m_interval;
 				}
 				// Set the values for the others
 				Interval.Value = Convert.ToDecimal(m_interval);
@@ -475,7 +475,7 @@ namespace TalroRix.Programming
 			{
 				m_bCheckingSpinners = true;
 				ReadSpinners();
-				m_interval = Convert.ToInt64(((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
+				m_interval = ((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000;
 				if( (m_interval + m_millisecondsInt) == 0 )
 				{
 					m_interval = 0;
@@ -488,7 +488,7 @@ namespace TalroRix.Programming
 					// the timer not working at all.
 					if( m_interval < 1 )
 						m_interval = 1;
-					m_frequency =(double)1000 / m_interval;
+					m_frequency =1000 / m_interval;
 				}
 
 				// Set the values for the others
@@ -504,7 +504,7 @@ namespace TalroRix.Programming
 			{
 				m_bCheckingSpinners = true;
 				ReadSpinners();
-				m_interval = Convert.ToInt64(((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
+				m_interval = ((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000;
 				if( (m_interval + m_millisecondsInt) == 0 )
 				{
 					m_interval = 0;
@@ -517,7 +517,7 @@ namespace TalroRix.Programming
 					// the timer not working at all.
 					if( m_interval < 1 )
 						m_interval = 1;
-					m_frequency =(double)1000 / m_interval;
+					m_frequency =1000 / m_interval;
 				}
 
 				// Set the values for the others
@@ -533,7 +533,7 @@ namespace TalroRix.Programming
 			{
 				m_bCheckingSpinners = true;
 				ReadSpinners();
-				m_interval = Convert.ToInt64(((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000);
+				m_interval = ((3600L * m_hoursInt) + (60 * m_minutesInt) + (m_secondsInt)) * 1000;
 				if( m_interval + m_millisecondsInt == 0 )
 				{
 					m_interval = 0;
@@ -546,7 +546,7 @@ namespace TalroRix.Programming
 					// the timer not working at all.
 					if( m_interval < 1 )
 						m_interval = 1;
-					m_frequency =(double)1000 / m_interval;
+					m_frequency =1000 / m_interval;
 				}
 
 				// Set the values for the others
@@ -573,7 +573,7 @@ namespace TalroRix.Programming
 					if( m_interval < 1 )
 						m_interval = 1;
 
-					m_frequency =(double)1000 / m_interval;
+					m_frequency =1000 / m_interval;
 
 
 					interval = Convert.ToDecimal(m_interval) / 1000;
@@ -595,9 +595,9 @@ namespace TalroRix.Programming
 						seconds = (int)interval;
 						interval -= (seconds);
 					}
-					Hours.Value = (int)(hours);
-					Minutes.Value= (int)(minutes);
-					Seconds.Value = (int)(seconds);
+					Hours.Value = hours;
+					Minutes.Value= minutes;
+					Seconds.Value = seconds;
 					Milliseconds.Value = interval *1000;
 				}
 				// Frequency is set while the guard is held, so its handler does not feed back into
@@ -645,9 +645,9 @@ namespace TalroRix.Programming
 						seconds = (int)interval;
 						interval -= (seconds);
 					}
-					Hours.Value = (int)(hours);
-					Minutes.Value= (int)(minutes);
-					Seconds.Value = (int)(seconds);
+					Hours.Value = hours;
+					Minutes.Value= minutes;
+					Seconds.Value = seconds;
 					Milliseconds.Value = interval *1000;
 				}
 				Interval.Value = Convert.ToDecimal(m_interval);
